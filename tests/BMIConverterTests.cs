@@ -20,13 +20,21 @@ public class BMIConverterTests
     [Fact]
     public void AverageMinimumAndMaximumAreRoundedStrings()
     {
+        CultureInfo previous = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-        // BMIs: 150 * 4.88 / 5.5² = 24.198..., 200 * 4.88 / 6² = 27.111..., 100 * 4.88 / 5² = 19.52.
-        var persons = Persons((150, 5.5), (200, 6), (100, 5));
+        try
+        {
+            // BMIs: 150 * 4.88 / 5.5² = 24.198..., 200 * 4.88 / 6² = 27.111..., 100 * 4.88 / 5² = 19.52.
+            var persons = Persons((150, 5.5), (200, 6), (100, 5));
 
-        Assert.Equal("23.61", Convert(persons, "AVG"));
-        Assert.Equal("19.52", Convert(persons, "MIN"));
-        Assert.Equal("27.11", Convert(persons, "MAX"));
+            Assert.Equal("23.61", Convert(persons, "AVG"));
+            Assert.Equal("19.52", Convert(persons, "MIN"));
+            Assert.Equal("27.11", Convert(persons, "MAX"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = previous;
+        }
     }
 
     [Fact]
