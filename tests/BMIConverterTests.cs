@@ -56,6 +56,8 @@ public class BMIConverterTests
         Assert.Equal(-1, Assert.IsType<int>(Convert(new[] { 1, 2 }, "AVG")));
         Assert.Equal("0", Convert(persons, "COUNT;TALL"));
         Assert.Throws<IndexOutOfRangeException>(() => Convert(persons, "COUNT"));
-        Assert.Throws<InvalidOperationException>(() => Convert(new List<Person>(), "AVG"));
+        Assert.Equal("0", Convert(new List<Person>(), "AVG"));
+        Assert.Equal("0", Convert(new List<Person>(), "MIN"));
+        Assert.Equal("0", Convert(new List<Person>(), "MAX"));
     }
 }

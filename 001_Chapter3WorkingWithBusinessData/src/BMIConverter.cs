@@ -20,15 +20,18 @@ namespace Chapter3_WorkingWithBusinessData
             {
                 case "AVG":
                     // The factor 4.88 converts pounds per square foot to kg/m², so Height is taken
-                    // in feet. Example: 150 lb at 5.5 ft gives 150 * 4.88 / 30.25 ≈ 24.2. Average,
-                    // Min and Max throw on an empty list.
-                    bmi = persons.Average(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                    // in feet. Example: 150 lb at 5.5 ft gives 150 * 4.88 / 30.25 ≈ 24.2. An empty
+                    // list leaves the result at 0, as Average, Min and Max would throw on it.
+                    if (persons.Any())
+                        bmi = persons.Average(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
                     break;
                 case "MIN":
-                    bmi = persons.Min(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                    if (persons.Any())
+                        bmi = persons.Min(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
                     break;
                 case "MAX":
-                    bmi = persons.Max(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                    if (persons.Any())
+                        bmi = persons.Max(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
                     break;
                 default:
                     if (parameter.ToString().StartsWith("COUNT"))
