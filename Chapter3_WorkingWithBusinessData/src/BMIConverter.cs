@@ -23,34 +23,33 @@ namespace Chapter3_WorkingWithBusinessData
                     // in feet. Example: 150 lb at 5.5 ft gives 150 * 4.88 / 30.25 ≈ 24.2. An empty
                     // list leaves the result at 0, as Average, Min and Max would throw on it.
                     if (persons.Any())
-                        bmi = persons.Average(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                        bmi = persons.Average(p => (p.Weight * 4.88) / (p.Height * p.Height));
                     break;
                 case "MIN":
                     if (persons.Any())
-                        bmi = persons.Min(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                        bmi = persons.Min(p => (p.Weight * 4.88) / (p.Height * p.Height));
                     break;
                 case "MAX":
                     if (persons.Any())
-                        bmi = persons.Max(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)));
+                        bmi = persons.Max(p => (p.Weight * 4.88) / (p.Height * p.Height));
                     break;
                 default:
                     if (parameter.ToString().StartsWith("COUNT"))
                     {
                         // The parameter must read "COUNT;KIND", or indexing [1] throws. An unknown
                         // KIND leaves the result at 0.
-                        string param = parameter.ToString().Split(';')[1];
-                        switch (param)
+                        switch (parameter.ToString().Split(';')[1])
                         {
                             case "OBESE":
                                 // The count kinds do not cover everything: values from 25 up to
                                 // exactly 30 fall in none of them.
-                                bmi = persons.Count(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)) > 30);
+                                bmi = persons.Count(p => (p.Weight * 4.88) / (p.Height * p.Height) > 30);
                                 break;
                             case "NORMAL":
-                                bmi = persons.Count(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)) >= 18.5 && (double)((p.Weight * 4.88) / (p.Height * p.Height)) < 25);
+                                bmi = persons.Count(p => (p.Weight * 4.88) / (p.Height * p.Height) >= 18.5 && (p.Weight * 4.88) / (p.Height * p.Height) < 25);
                                 break;
                             case "UNDERWEIGHT":
-                                bmi = persons.Count(p => (double)((p.Weight * 4.88) / (p.Height * p.Height)) < 18.5);
+                                bmi = persons.Count(p => (p.Weight * 4.88) / (p.Height * p.Height) < 18.5);
                                 break;
                         }
                     }
